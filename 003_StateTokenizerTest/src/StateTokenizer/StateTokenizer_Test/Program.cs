@@ -1,0 +1,27 @@
+using System;
+using StateTokenizer_Push;
+using TokenLibrary;
+
+namespace StateTokenizer_Push_Test {
+    class Program {
+        static void Main(string[] args) {
+            string Utdata = "abc\r\n 1990 34 def;hij\r junior\n 56" + (char)0 + (char)0; 
+
+            TokenStateControler TK = new TokenStateControler();
+
+            Token T = null;
+            int Pekare = 0;
+            int Radnr = 1;
+            do {
+                TK.Start();
+                do { 
+                    TK.Next(Utdata[Pekare++]);
+                } while (!TK.IsEndOfToken());
+                Pekare--;
+                T = TK.GetToken();
+                Console.WriteLine("linienr=" +Radnr + ": Token type=" + T.TypenText() + " value=" + T.Leksem);
+            } while (T.Typen != Token.Tokentype.slutpåsträng);
+            Console.ReadLine();
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using StateTokenizer_PullLibrary;
+using TokenLibrary;
+
+namespace LexAnalyzer_Pull_FraStateTokenizerLibrary
+{
+
+    public class LexAnalyzer : ITokenReader
+    {
+        private StateTokenizer_PullLibrary.TokenStateControler tsc;
+        private TokenLibrary.Token firstToken = null;
+
+
+
+
+        public LexAnalyzer(TokenLibrary.ITokenizerInput tokenizerInput)
+        {
+            tsc = new StateTokenizer_PullLibrary.TokenStateControler(tokenizerInput);
+            NextToken();
+        }
+
+        public TokenLibrary.Token FirstToken() { return firstToken; }
+
+        public void NextToken()
+        {
+            tsc.NextToken();
+            firstToken = tsc.GetToken();
+        }
+
+        public List<TokenLibrary.Token> GetTokenList()
+        {
+            List<TokenLibrary.Token> reTokenList = new List<TokenLibrary.Token>();
+            NextToken();
+            for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.ENDAV); t = FirstToken())
+            {
+
+                reTokenList.Add(t);
+
+                NextToken();
+            }
+
+            return reTokenList;
+        }
+
+
+        public Queue<TokenLibrary.Token> GetTokenQueue()
+        {
+            Queue<TokenLibrary.Token> reTokenList = new Queue<TokenLibrary.Token>();
+            NextToken();
+            for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.ENDAV); t = FirstToken())
+            {
+
+                reTokenList.Enqueue(t);
+
+                NextToken();
+            }
+
+            return reTokenList;
+        }
+
+    }
+
+}

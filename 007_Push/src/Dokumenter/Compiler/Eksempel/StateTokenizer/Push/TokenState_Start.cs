@@ -1,0 +1,26 @@
+using TokenLibrary;
+using System;
+
+namespace StateTokenizer_Push
+{
+    class TokenState_Start : TokenState
+    {
+        public TokenState_Start()
+        {
+        }
+
+
+
+        public override TokenState Next(char tegn)
+        {
+            if (Tegn.IsWhiteSpace(tegn)) return this;
+            if (Tegn.IsLetter(tegn)) return new TokenState_Ord(tegn);
+            if (Tegn.IsDigit(tegn)) return new TokenState_Heltal(tegn);
+            if (Tegn.IsSeperator(tegn)) return new TokenState_Seperator(tegn);
+            if (Tegn.IsNewLine(tegn)) return new TokenState_NewLine(tegn);
+            if (Tegn.IsEndOfInput(tegn))
+                return new TokenState_Slut(new Token(Token.Tokentype.endoftokens, "", linienr));
+            else return new TokenState_Slut(new Token(Token.Tokentype.error, $"Fejl i start tegn <{tegn}>", linienr));
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using TokenLibrary;
+
+namespace StateTokenizer_PullLibrary
+{
+    class TokenState_Ord : TokenState
+    {
+        private string ord ;
+        public TokenState_Ord(char tegn)
+        {
+            ord = tegn.ToString();
+        }
+        public override TokenState Next()
+        {
+             char tegn = input.FirstChar();
+             if (Tegn.IsLetter(tegn))
+             {
+                 input.NextChar();
+                 ord += tegn;
+                 return this;
+             }
+             if (ord == "junior") return new TokenState_Slut(new Token(Token.Tokentype.JUN, "", linienr));
+             if (ord == "senior") return new TokenState_Slut(new Token(Token.Tokentype.SEN, "", linienr));
+             return new TokenState_Slut(new Token(Token.Tokentype.ORD, ord,linienr));
+        }
+
+    }
+}

@@ -1,0 +1,18 @@
+using TokenLibrary;
+
+namespace StateTokenizer_PullLibrary
+{
+    class TokenState_Seperator : TokenState
+    {
+        private string seperator;
+        public TokenState_Seperator(char tegn)
+        {
+            seperator = tegn.ToString();
+        }
+        public override TokenState Next()
+        {
+            if (seperator == ";") return new TokenState_Slut(new Token(Token.Tokentype.SEP, "", linienr));
+            return new TokenState_Slut(new Token(Token.Tokentype.FEJL, "Fejl seperator <" + seperator + ">", linienr));
+        }
+    }
+}
