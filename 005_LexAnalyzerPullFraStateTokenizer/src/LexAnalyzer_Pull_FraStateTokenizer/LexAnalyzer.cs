@@ -31,7 +31,7 @@ namespace LexAnalyzer_Pull_FraStateTokenizerLibrary
         {
             List<TokenLibrary.Token> reTokenList = new List<TokenLibrary.Token>();
             NextToken();
-            for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.ENDAV); t = FirstToken())
+            for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.Slut); t = FirstToken())
             {
 
                 reTokenList.Add(t);
@@ -47,7 +47,7 @@ namespace LexAnalyzer_Pull_FraStateTokenizerLibrary
         {
             Queue<TokenLibrary.Token> reTokenList = new Queue<TokenLibrary.Token>();
             NextToken();
-            for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.ENDAV); t = FirstToken())
+            for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.Slut); t = FirstToken())
             {
 
                 reTokenList.Enqueue(t);

@@ -20,7 +20,7 @@ namespace StateTokenizer_Push_Test {
                 Pekare--;
                 T = TK.GetToken();
                 Console.WriteLine("linienr=" +Radnr + ": Token type=" + T.TypenText() + " value=" + T.Leksem);
-            } while (T.Typen != Token.Tokentype.slutpåsträng);
+            } while (T.Typen != Token.Tokentype.Slut);
             Console.ReadLine();
         }
     }

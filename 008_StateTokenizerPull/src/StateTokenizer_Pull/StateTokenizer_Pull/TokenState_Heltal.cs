@@ -19,8 +19,8 @@ namespace StateTokenizer_PullLibrary
                 input.NextChar();
                 return this;
             }
-            if ( tal.Length == 4)  return new TokenState_Slut(new Token(Token.Tokentype.HEL, tal, linienr));
-            return new TokenState_Slut(new Token(Token.Tokentype.FEJL, tal, linienr));
+            if ( tal.Length == 4)  return new TokenState_Slut(new Token(Token.Tokentype.Fødselsår, tal, linienr));
+            return new TokenState_Slut(new Token(Token.Tokentype.Andet, tal, linienr));
         }
     }
 }

@@ -18,9 +18,9 @@ namespace StateTokenizer_PullLibrary
                  ord += tegn;
                  return this;
              }
-             if (ord == "junior") return new TokenState_Slut(new Token(Token.Tokentype.JUN, "", linienr));
-             if (ord == "senior") return new TokenState_Slut(new Token(Token.Tokentype.SEN, "", linienr));
-             return new TokenState_Slut(new Token(Token.Tokentype.ORD, ord,linienr));
+             if (ord == "junior") return new TokenState_Slut(new Token(Token.Tokentype.Junior, "", linienr));
+             if (ord == "senior") return new TokenState_Slut(new Token(Token.Tokentype.Senior, "", linienr));
+             return new TokenState_Slut(new Token(Token.Tokentype.Navn, ord,linienr));
         }
 
     }

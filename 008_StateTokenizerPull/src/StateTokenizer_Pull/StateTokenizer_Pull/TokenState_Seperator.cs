@@ -11,8 +11,8 @@ namespace StateTokenizer_PullLibrary
         }
         public override TokenState Next()
         {
-            if (seperator == ";") return new TokenState_Slut(new Token(Token.Tokentype.SEP, "", linienr));
-            return new TokenState_Slut(new Token(Token.Tokentype.FEJL, "Fejl seperator <" + seperator + ">", linienr));
+            if (seperator == ";") return new TokenState_Slut(new Token(Token.Tokentype.Semikolon, "", linienr));
+            return new TokenState_Slut(new Token(Token.Tokentype.Andet, "Fejl seperator <" + seperator + ">", linienr));
         }
     }
 }

@@ -19,9 +19,9 @@ namespace StateTokenizer_PullLibrary
             if (Tegn.IsDigit(tegn)) return new TokenState_Heltal(tegn);
             if (Tegn.IsSeperator(tegn)) return new TokenState_Seperator(tegn);
             if (Tegn.IsNewLine(tegn)) return new TokenState_NewLine(tegn);
-            if (Tegn.IsEndOfInput(tegn))  return new TokenState_Slut(new Token(Token.Tokentype.EOT,"", linienr));
+            if (Tegn.IsEndOfInput(tegn))  return new TokenState_Slut(new Token(Token.Tokentype.Slut,"", linienr));
 
-            return new TokenState_Slut(new Token(Token.Tokentype.FEJL,  "Fejl i start tegn <"+tegn+">", linienr));
+            return new TokenState_Slut(new Token(Token.Tokentype.Andet,  "Fejl i start tegn <"+tegn+">", linienr));
         }
     }
 }

@@ -24,7 +24,7 @@ namespace StateTokenizer_Pull_Test
                 t = Tokenizer_1.GetToken(); 
                 
                 Console.WriteLine("linienr=" + linienr + ": Token type=" + t.TypenText() + " value=" + t.Leksem);
-            } while (t.Typen != Token.Tokentype.Eol) ;
+            } while (t.Typen != Token.Tokentype.Slut) ;
 
             Console.ReadLine();
         }

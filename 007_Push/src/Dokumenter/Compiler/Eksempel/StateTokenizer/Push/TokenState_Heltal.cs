@@ -21,8 +21,8 @@ namespace StateTokenizer_Push
                 return this;
             }
             if(tal.Length == 4)
-              return new TokenState_Slut(new Token(Token.Tokentype.year, tal, linienr));
-            return new TokenState_Slut(new Token(Token.Tokentype.error, tal, linienr));
+              return new TokenState_Slut(new Token(Token.Tokentype.Fødselsår, tal, linienr));
+            return new TokenState_Slut(new Token(Token.Tokentype.Andet, tal, linienr));
         }
     }
 }

@@ -20,11 +20,11 @@ namespace StateTokenizer_Push
                 return this;
             }
             if (ord == "junior")
-                return new TokenState_Slut(new Token(Token.Tokentype.junior, "", linienr));
+                return new TokenState_Slut(new Token(Token.Tokentype.Junior, "", linienr));
             if (ord == "senior")
-                return new TokenState_Slut(new Token(Token.Tokentype.senior, "", linienr));
+                return new TokenState_Slut(new Token(Token.Tokentype.Senior, "", linienr));
 
-            return new TokenState_Slut(new Token(Token.Tokentype.name, ord, linienr));
+            return new TokenState_Slut(new Token(Token.Tokentype.Navn, ord, linienr));
 
         }
     }

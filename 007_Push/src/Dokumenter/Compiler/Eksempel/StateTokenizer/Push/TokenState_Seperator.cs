@@ -18,9 +18,9 @@ namespace StateTokenizer_Push
         public override TokenState Next(char tegn)
         {
             if (seperator == ";")
-                return new TokenState_Slut(new Token(Token.Tokentype.seperator, "", linienr));
+                return new TokenState_Slut(new Token(Token.Tokentype.Semikolon, "", linienr));
             else return new TokenState_Slut
-                (new Token(Token.Tokentype.error, "Fejl seperator <" + seperator + ">", linienr));
+                (new Token(Token.Tokentype.Andet, "Fejl seperator <" + seperator + ">", linienr));
         }
     }
 }

@@ -19,8 +19,8 @@ namespace StateTokenizer_Push
             if (Tegn.IsSeperator(tegn)) return new TokenState_Seperator(tegn);
             if (Tegn.IsNewLine(tegn)) return new TokenState_NewLine(tegn);
             if (Tegn.IsEndOfInput(tegn))
-                return new TokenState_Slut(new Token(Token.Tokentype.endoftokens, "", linienr));
-            else return new TokenState_Slut(new Token(Token.Tokentype.error, $"Fejl i start tegn <{tegn}>", linienr));
+                return new TokenState_Slut(new Token(Token.Tokentype.Slut, "", linienr));
+            else return new TokenState_Slut(new Token(Token.Tokentype.Andet, $"Fejl i start tegn <{tegn}>", linienr));
         }
     }
 }
