@@ -45,5 +45,13 @@ namespace Tests
             Assert.Equal(Prøvetekst, Tokens(ud.Substring(0, tøm)));
             Assert.Equal(Prøvetekst, Tokens(ud.Substring(tøm)));
         }
+
+        [Fact]
+        public void LexAnalyzerPullProgram_PrintsTokenListFromFirstToken()
+        {
+            string[] tokens = Kør("LexAnalyzer_Pull_TestApplication").Split('\n').Where(l => l.StartsWith("Type=")).ToArray();
+            Assert.Equal(19, tokens.Length);
+            Assert.StartsWith("Type=Navn leksem=Ole ", tokens[0]);
+        }
     }
 }

@@ -30,7 +30,6 @@ namespace LexAnalyzer_Pull_FraStateTokenizerLibrary
         public List<TokenLibrary.Token> GetTokenList()
         {
             List<TokenLibrary.Token> reTokenList = new List<TokenLibrary.Token>();
-            NextToken();
             for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.Slut); t = FirstToken())
             {
 
@@ -46,7 +45,6 @@ namespace LexAnalyzer_Pull_FraStateTokenizerLibrary
         public Queue<TokenLibrary.Token> GetTokenQueue()
         {
             Queue<TokenLibrary.Token> reTokenList = new Queue<TokenLibrary.Token>();
-            NextToken();
             for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.Slut); t = FirstToken())
             {
 

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using TokenLibrary;
+using Xunit;
+
+namespace Tests
+{
+    public class LibraryTests
+    {
+        static string Vis(IEnumerable<Token> tokens)
+        {
+            return string.Join(", ", tokens.Select(t => (t.Typen + " " + t.Leksem).Trim()));
+        }
+
+        [Fact]
+        public void TokenizerInputFile_ThroughPullLexAnalyzerQueue_ReadsEveryToken()
+        {
+            string fil = Path.Combine(Directory.CreateTempSubdirectory().FullName, "navne.txt");
+            File.WriteAllText(fil, "Ib 1975 senior;\nBo 1970 junior;\n");
+            List<Token> læst = new List<Token>();
+            using (TokenizerInputFile input = new TokenizerInputFile(fil))
+            {
+                ITokenReader reader = new TokenReaderQueue(new LexAnalyzer_Pull_FraStateTokenizerLibrary.LexAnalyzer(input).GetTokenQueue());
+                for (Token t = reader.FirstToken(); t != null; reader.NextToken(), t = reader.FirstToken())
+                    læst.Add(t);
+            }
+            Assert.Equal("Navn Ib, Fødselsår 1975, Senior, Semikolon, Navn Bo, Fødselsår 1970, Junior, Semikolon", Vis(læst));
+        }
+    }
+}
