@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using TokenLibrary;
 using Xunit;
 
@@ -26,6 +28,16 @@ namespace Tests
                     læst.Add(t);
             }
             Assert.Equal("Navn Ib, Fødselsår 1975, Senior, Semikolon, Navn Bo, Fødselsår 1970, Junior, Semikolon", Vis(læst));
+        }
+
+        [Theory]
+        [InlineData("Kim 1985 senior;\nLis 2001 junior;\0", "Navn Kim, Fødselsår 1985, Senior, Semikolon, Navn Lis, Fødselsår 2001, Junior, Semikolon, Slut")]
+        [InlineData("a #b\0", "Navn a, Andet Fejl i start tegn <#>, Navn b, Slut")]
+        public void PushToTokens_GoesOnAfterLineBreakAndBadCharacter(string tekst, string forventet)
+        {
+            Task<Queue<Token>> kørsel = Task.Run(() => LexAnalyzer_Push.LexAnalyzer.ToTokens(tekst, false));
+            Assert.True(kørsel.Wait(TimeSpan.FromSeconds(10)), "ToTokens stopper ikke");
+            Assert.Equal(forventet, Vis(kørsel.Result));
         }
     }
 }

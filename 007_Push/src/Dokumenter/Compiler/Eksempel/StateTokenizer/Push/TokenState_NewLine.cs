@@ -30,7 +30,7 @@ namespace StateTokenizer_Push
                 return this;
             }
             
-            return new TokenState_Start();
+            return new TokenState_Start().Next(tegn);
         }
     }
 }

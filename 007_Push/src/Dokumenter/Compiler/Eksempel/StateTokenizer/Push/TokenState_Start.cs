@@ -20,7 +20,7 @@ namespace StateTokenizer_Push
             if (Tegn.IsNewLine(tegn)) return new TokenState_NewLine(tegn);
             if (Tegn.IsEndOfInput(tegn))
                 return new TokenState_Slut(new Token(Token.Tokentype.Slut, "", linienr));
-            else return new TokenState_Slut(new Token(Token.Tokentype.Andet, $"Fejl i start tegn <{tegn}>", linienr));
+            else return new TokenState_Fejl(tegn);
         }
     }
 }
