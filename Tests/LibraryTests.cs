@@ -39,5 +39,16 @@ namespace Tests
             Assert.True(kørsel.Wait(TimeSpan.FromSeconds(10)), "ToTokens stopper ikke");
             Assert.Equal(forventet, Vis(kørsel.Result));
         }
+
+        [Fact]
+        public void SecondText_StartsOnLineOneAgain_InBothTokenizers()
+        {
+            string tekst = "Ib 1975;\nBo 1970;\0";
+            for (int gang = 0; gang < 2; gang++)
+            {
+                Assert.Equal(1, LexAnalyzer_Push.LexAnalyzer.ToTokens(tekst, false).Peek().Linienr);
+                Assert.Equal(1, new LexAnalyzer_Pull_FraStateTokenizerLibrary.LexAnalyzer(new TokenizerInputString(tekst)).GetTokenList()[0].Linienr);
+            }
+        }
     }
 }

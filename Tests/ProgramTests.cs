@@ -11,7 +11,7 @@ namespace Tests
 {
     public class ProgramTests
     {
-        const string Prøvetekst = "Navn abc, Fødselsår 1990, Andet 34, Navn def, Semikolon, Navn hij, Junior, Andet 56, Slut";
+        const string Prøvetekst = "1 Navn abc, 2 Fødselsår 1990, 2 Andet 34, 2 Navn def, 2 Semikolon, 2 Navn hij, 3 Junior, 4 Andet 56, 4 Slut";
 
         // Kører programmet som brugeren gør: Enter er tom input, og det skrevne returneres
         static string Kør(string program)
@@ -25,8 +25,8 @@ namespace Tests
 
         static string Tokens(string ud)
         {
-            return string.Join(", ", Regex.Matches(ud, @"linienr=\d+: Token type=(\S+) (?:value|lexem)=(.*)")
-                .Select(m => (m.Groups[1] + " " + m.Groups[2]).Trim()));
+            return string.Join(", ", Regex.Matches(ud, @"linienr=(\d+): Token type=(\S+) (?:value|lexem)=(.*)")
+                .Select(m => (m.Groups[1] + " " + m.Groups[2] + " " + m.Groups[3]).Trim()));
         }
 
         [Theory]

@@ -11,7 +11,6 @@ namespace StateTokenizer_Push_Test {
 
             Token T = null;
             int Pekare = 0;
-            int Radnr = 1;
             do {
                 TK.Start();
                 do { 
@@ -19,7 +18,7 @@ namespace StateTokenizer_Push_Test {
                 } while (!TK.IsEndOfToken());
                 Pekare--;
                 T = TK.GetToken();
-                Console.WriteLine("linienr=" +Radnr + ": Token type=" + T.TypenText() + " value=" + T.Leksem);
+                Console.WriteLine("linienr=" +T.Linienr + ": Token type=" + T.TypenText() + " value=" + T.Leksem);
             } while (T.Typen != Token.Tokentype.Slut);
             Console.ReadLine();
         }

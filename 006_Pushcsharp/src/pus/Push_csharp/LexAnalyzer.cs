@@ -19,7 +19,6 @@ namespace LexAnalyzer_Push
             TokenStateControler state= new TokenStateControler();
             Token tk = null;
             int i = 0;
-            int linienr = 1;
 
             do
             {
@@ -31,7 +30,7 @@ namespace LexAnalyzer_Push
                 i--;
                 tk = state.GetToken();
                 queue.Enqueue(tk);
-                if (vis) Console.WriteLine("linienr=" + linienr + ": Token type=" + tk.TypenText() +" value=" + tk.Leksem);
+                if (vis) Console.WriteLine("linienr=" + tk.Linienr + ": Token type=" + tk.TypenText() +" value=" + tk.Leksem);
 
             } while (Token.Tokentype.Slut != tk.Typen);
 

@@ -9,6 +9,7 @@ namespace StateTokenizer_PullLibrary
         public TokenStateControler(ITokenizerInput tokenInput)
         {
             TokenState.input = tokenInput;
+            TokenState.linienr = 1;
         }
         public void Start()
         {

@@ -11,7 +11,6 @@ namespace StateTokenizer_Pull_Test
             string linien =   "abc\r\n 1990 34 def;hij\r junior\n 56" + '\0' + '\0';
             TokenStateControler Tokenizer_1 = new TokenStateControler(new TokenizerInputString(linien));
             Token t = null;
-            int linienr = 1;
             do
             {
                 Tokenizer_1.Start();
@@ -23,7 +22,7 @@ namespace StateTokenizer_Pull_Test
             
                 t = Tokenizer_1.GetToken(); 
                 
-                Console.WriteLine("linienr=" + linienr + ": Token type=" + t.TypenText() + " value=" + t.Leksem);
+                Console.WriteLine("linienr=" + t.Linienr + ": Token type=" + t.TypenText() + " value=" + t.Leksem);
             } while (t.Typen != Token.Tokentype.Slut) ;
 
             Console.ReadLine();

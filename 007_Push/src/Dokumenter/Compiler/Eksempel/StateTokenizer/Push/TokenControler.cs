@@ -6,6 +6,7 @@ namespace StateTokenizer_Push
 
         public TokenStateControler()
         {
+            TokenState.linienr = 1;
         }
 
         public void Start()
