@@ -33,11 +33,11 @@ namespace Tests
         [Theory]
         [InlineData("Kim 1985 senior;\nLis 2001 junior;\0", "Navn Kim, Fødselsår 1985, Senior, Semikolon, Navn Lis, Fødselsår 2001, Junior, Semikolon, Slut")]
         [InlineData("a #b\0", "Navn a, Andet Fejl i start tegn <#>, Navn b, Slut")]
-        public void PushToTokens_GoesOnAfterLineBreakAndBadCharacter(string tekst, string forventet)
+        public async Task PushToTokens_GoesOnAfterLineBreakAndBadCharacter(string tekst, string forventet)
         {
-            Task<Queue<Token>> kørsel = Task.Run(() => LexAnalyzer_Push.LexAnalyzer.ToTokens(tekst, false));
-            Assert.True(kørsel.Wait(TimeSpan.FromSeconds(10)), "ToTokens stopper ikke");
-            Assert.Equal(forventet, Vis(kørsel.Result));
+            // en kørsel der ikke stopper giver TimeoutException i stedet for at hænge
+            Queue<Token> tokens = await Task.Run(() => LexAnalyzer_Push.LexAnalyzer.ToTokens(tekst, false)).WaitAsync(TimeSpan.FromSeconds(10));
+            Assert.Equal(forventet, Vis(tokens));
         }
 
         [Fact]
