@@ -5,7 +5,7 @@ using TokenLibrary;
 namespace StateTokenizer_Push_Test {
     class Program {
         static void Main(string[] args) {
-            string Utdata = "abc\r\n 1990 34 def;hij\r junior\n 56" + (char)0 + (char)0; 
+            string Indata = "abc\r\n 1990 34 def;hij\r junior\n 56" + '\0' + '\0'; 
 
             TokenStateControler TK = new TokenStateControler();
 
@@ -14,7 +14,7 @@ namespace StateTokenizer_Push_Test {
             do {
                 TK.Start();
                 do { 
-                    TK.Next(Utdata[Pekare++]);
+                    TK.Next(Indata[Pekare++]);
                 } while (!TK.IsEndOfToken());
                 Pekare--;
                 T = TK.GetToken();
