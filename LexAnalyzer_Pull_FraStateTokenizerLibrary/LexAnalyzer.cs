@@ -44,16 +44,16 @@ namespace LexAnalyzer_Pull_FraStateTokenizerLibrary
 
         public Queue<TokenLibrary.Token> GetTokenQueue()
         {
-            Queue<TokenLibrary.Token> reTokenList = new Queue<TokenLibrary.Token>();
+            Queue<TokenLibrary.Token> reTokenQueue = new Queue<TokenLibrary.Token>();
             for (TokenLibrary.Token t = FirstToken(); (t.Typen != TokenLibrary.Token.Tokentype.Slut); t = FirstToken())
             {
 
-                reTokenList.Enqueue(t);
+                reTokenQueue.Enqueue(t);
 
                 NextToken();
             }
 
-            return reTokenList;
+            return reTokenQueue;
         }
 
     }
